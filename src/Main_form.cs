@@ -362,15 +362,13 @@ namespace TVI_HDD_Caculator
 
         /// <summary>
         /// The KeyPress handlers compare the typed character with Keys values converted to char.
-        /// Keys.D0 to D9 convert to '0' to '9'. NumPad0 to NumPad9 convert to the characters with
-        /// codes 96 to 105, which do not match digits typed on the keypad.
+        /// Keys.D0 to D9 convert to '0' to '9', which digits typed on the keypad also give.
         /// </summary>
         private void tb_ch_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // e.Handled is left untouched in every branch, so this only updates lb_result.
-            // Backspace clears the message and any other non-digit shows it.
+            // Backspace clears the message; any other non-digit shows it and is refused.
             char number = e.KeyChar;
-            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9) || number == Convert.ToChar(Keys.NumPad0) || number == Convert.ToChar(Keys.NumPad1) || number == Convert.ToChar(Keys.NumPad2) || number == Convert.ToChar(Keys.NumPad3) || number == Convert.ToChar(Keys.NumPad4) || number == Convert.ToChar(Keys.NumPad5) || number == Convert.ToChar(Keys.NumPad6) || number == Convert.ToChar(Keys.NumPad7) || number == Convert.ToChar(Keys.NumPad8) || number == Convert.ToChar(Keys.NumPad9))
+            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9))
             {
             }
             else
@@ -381,6 +379,7 @@ namespace TVI_HDD_Caculator
                 }
                 else{ 
                     lb_result.Text = "ตัวเลขเท่านั่น";
+                    e.Handled = true;
                 }
             }
         }
@@ -388,7 +387,7 @@ namespace TVI_HDD_Caculator
         private void tb_hdd_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9) || number == Convert.ToChar(Keys.NumPad0) || number == Convert.ToChar(Keys.NumPad1) || number == Convert.ToChar(Keys.NumPad2) || number == Convert.ToChar(Keys.NumPad3) || number == Convert.ToChar(Keys.NumPad4) || number == Convert.ToChar(Keys.NumPad5) || number == Convert.ToChar(Keys.NumPad6) || number == Convert.ToChar(Keys.NumPad7) || number == Convert.ToChar(Keys.NumPad8) || number == Convert.ToChar(Keys.NumPad9))
+            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9))
             {
             }
             else
@@ -400,6 +399,7 @@ namespace TVI_HDD_Caculator
                 else
                 {
                     lb_result.Text = "ตัวเลขเท่านั่น";
+                    e.Handled = true;
                 }
             }
         }
@@ -407,7 +407,7 @@ namespace TVI_HDD_Caculator
         private void tb_bitrate_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9) || number == Convert.ToChar(Keys.NumPad0) || number == Convert.ToChar(Keys.NumPad1) || number == Convert.ToChar(Keys.NumPad2) || number == Convert.ToChar(Keys.NumPad3) || number == Convert.ToChar(Keys.NumPad4) || number == Convert.ToChar(Keys.NumPad5) || number == Convert.ToChar(Keys.NumPad6) || number == Convert.ToChar(Keys.NumPad7) || number == Convert.ToChar(Keys.NumPad8) || number == Convert.ToChar(Keys.NumPad9))
+            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9))
             {
             }
             else
@@ -419,6 +419,7 @@ namespace TVI_HDD_Caculator
                 else
                 {
                     lb_result.Text = "ตัวเลขเท่านั่น";
+                    e.Handled = true;
                 }
             }
         }
@@ -430,7 +431,7 @@ namespace TVI_HDD_Caculator
         private void tb_ch2_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9) || number == Convert.ToChar(Keys.NumPad0) || number == Convert.ToChar(Keys.NumPad1) || number == Convert.ToChar(Keys.NumPad2) || number == Convert.ToChar(Keys.NumPad3) || number == Convert.ToChar(Keys.NumPad4) || number == Convert.ToChar(Keys.NumPad5) || number == Convert.ToChar(Keys.NumPad6) || number == Convert.ToChar(Keys.NumPad7) || number == Convert.ToChar(Keys.NumPad8) || number == Convert.ToChar(Keys.NumPad9))
+            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9))
             {
             }
             else
@@ -442,6 +443,7 @@ namespace TVI_HDD_Caculator
                 else
                 {
                     lb_result2.Text = "ตัวเลขเท่านั่น";
+                    e.Handled = true;
                 }
             }
         }
@@ -449,7 +451,7 @@ namespace TVI_HDD_Caculator
         private void tb_day_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9) || number == Convert.ToChar(Keys.NumPad0) || number == Convert.ToChar(Keys.NumPad1) || number == Convert.ToChar(Keys.NumPad2) || number == Convert.ToChar(Keys.NumPad3) || number == Convert.ToChar(Keys.NumPad4) || number == Convert.ToChar(Keys.NumPad5) || number == Convert.ToChar(Keys.NumPad6) || number == Convert.ToChar(Keys.NumPad7) || number == Convert.ToChar(Keys.NumPad8) || number == Convert.ToChar(Keys.NumPad9))
+            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9))
             {
             }
             else
@@ -461,6 +463,7 @@ namespace TVI_HDD_Caculator
                 else
                 {
                     lb_result2.Text = "ตัวเลขเท่านั่น";
+                    e.Handled = true;
                 }
             }
         }
@@ -468,7 +471,7 @@ namespace TVI_HDD_Caculator
         private void tb_bitrate2_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9) || number == Convert.ToChar(Keys.NumPad0) || number == Convert.ToChar(Keys.NumPad1) || number == Convert.ToChar(Keys.NumPad2) || number == Convert.ToChar(Keys.NumPad3) || number == Convert.ToChar(Keys.NumPad4) || number == Convert.ToChar(Keys.NumPad5) || number == Convert.ToChar(Keys.NumPad6) || number == Convert.ToChar(Keys.NumPad7) || number == Convert.ToChar(Keys.NumPad8) || number == Convert.ToChar(Keys.NumPad9))
+            if (number == Convert.ToChar(Keys.D0) || number == Convert.ToChar(Keys.D1) || number == Convert.ToChar(Keys.D2) || number == Convert.ToChar(Keys.D3) || number == Convert.ToChar(Keys.D4) || number == Convert.ToChar(Keys.D5) || number == Convert.ToChar(Keys.D6) || number == Convert.ToChar(Keys.D7) || number == Convert.ToChar(Keys.D8) || number == Convert.ToChar(Keys.D9))
             {
             }
             else
@@ -480,6 +483,7 @@ namespace TVI_HDD_Caculator
                 else
                 {
                     lb_result2.Text = "ตัวเลขเท่านั่น";
+                    e.Handled = true;
                 }
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TVI_HDD_Caculator;
 using Xunit;
@@ -144,5 +145,20 @@ public class MainFormTests : IDisposable
         Assert.False(about.Modal);
         ((Button)about.Controls.Find("bt_ok", true).Single()).PerformClick();
         Assert.Empty(Application.OpenForms.OfType<about_box>());
+    }
+
+    [Theory]
+    [InlineData("tb_ch", "lb_result")]
+    [InlineData("tb_day", "lb_result2")]
+    public void NumberBox_TakesDigitsOnly(string box, string label)
+    {
+        var on_key_press = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+        foreach (var key in new[] { Tuple.Create('5', ""), Tuple.Create('a', "ตัวเลขเท่านั่น"), Tuple.Create('\b', ""), Tuple.Create('j', "ตัวเลขเท่านั่น") })
+        {
+            var press = new KeyPressEventArgs(key.Item1);
+            on_key_press.Invoke(Get<TextBox>(box), new object[] { press });
+            Assert.Equal(key.Item2, Get<Label>(label).Text);
+            Assert.Equal(key.Item2 != "", press.Handled);
+        }
     }
 }
