@@ -73,14 +73,11 @@ namespace TVI_HDD_Caculator
             System.Drawing.Font result_font = new System.Drawing.Font("tahoma", 36);
             if (rb_advance.Checked == true) //เลือกขั้นสูง
             {
-                if (tb_bitrate.Text != "" && tb_ch.Text != "" && tb_hdd.Text != "")
+                if (double.TryParse(tb_bitrate.Text, out _brate) && double.TryParse(tb_ch.Text, out _ch) && double.TryParse(tb_hdd.Text, out _hdd) && _brate > 0 && _ch > 0)
                 {
-                    _brate = Convert.ToDouble(tb_bitrate.Text);
-                    _ch = Convert.ToDouble(tb_ch.Text);
-                    _hdd = Convert.ToDouble(tb_hdd.Text);
                     // Convert.ToInt32 on a double rounds to the nearest integer, with halves going
-                    // to the even number, so 5.5 becomes 6 and 4.5 becomes 4. An Infinity or NaN
-                    // result, for example from zero cameras, makes it throw OverflowException.
+                    // to the even number, so 5.5 becomes 6 and 4.5 becomes 4. Zero cameras or
+                    // bitrate are refused above, as their Infinity or NaN would make it throw.
                     lb_result.Text = "จำนวนวัน : " + Convert.ToString(Convert.ToInt32(Calculate_day(_brate, _ch, _hdd))) + " วัน";
                 }
                 else
@@ -93,10 +90,8 @@ namespace TVI_HDD_Caculator
                 // rb_easy is tested again because this else branch is reached whenever rb_advance
                 // is unchecked. That includes the case where neither mode is selected, which falls
                 // to the message at the end.
-                if (rb_easy.Checked == true && tb_hdd.Text != "" && tb_ch.Text != "")
+                if (rb_easy.Checked == true && double.TryParse(tb_hdd.Text, out _hdd) && double.TryParse(tb_ch.Text, out _ch) && _ch > 0)
                 {
-                    _ch = Convert.ToDouble(tb_ch.Text);
-                    _hdd = Convert.ToDouble(tb_hdd.Text);
                     // The motion level picks one row of bitrates in Kbps. Real-time is the
                     // highest, then medium (rb_sametime), then low (rb_few), for every resolution.
                     if (rb_realtime.Checked == true)
@@ -189,12 +184,16 @@ namespace TVI_HDD_Caculator
                         lb_result.Text = "กรุณาเลือก ระดับการเคลื่อนไหว";
                     }
                 }
+                else if (rb_easy.Checked == true)
+                {
+                    lb_result.Text = "กรุณากรอกข้อมูล \nจำนวนกล้อง \nปริมาณHDD";
+                }
                 else
                 {
                     lb_result.Text = " กรุณาเลือก 'อย่างง่าย' หรือ 'ขั้นสูง'";
                 }
             }
-               
+            result_font.Dispose();
         }
 
         /// <summary>
@@ -207,13 +206,10 @@ namespace TVI_HDD_Caculator
 
             if (rb_advance2.Checked == true) //อัดแบบขั้นสูง
             {
-                // The same rules apply as on the first tab: an empty field shows the prompt,
-                // non-numeric text throws, and zero days gives 0 GB.
-                if (tb_bitrate2.Text != "" && tb_ch2.Text != "" && tb_day.Text != "")
+                // As on the first tab, an empty or non-numeric field shows the prompt; zero days
+                // gives 0 GB.
+                if (double.TryParse(tb_bitrate2.Text, out _brate) && double.TryParse(tb_ch2.Text, out _ch) && double.TryParse(tb_day.Text, out _day))
                 {
-                    _brate = Convert.ToDouble(tb_bitrate2.Text);
-                    _ch = Convert.ToDouble(tb_ch2.Text);
-                    _day = Convert.ToDouble(tb_day.Text);
                     // Rounding is the same as on the first tab. The figure is in decimal GB, so it
                     // comes out slightly larger than the size Windows reports for a disk in binary
                     // units.
@@ -224,11 +220,8 @@ namespace TVI_HDD_Caculator
                     lb_result2.Text = "กรุณากรอกข้อมูล \nจำนวนกล้อง \nปริมาณHDD \nค่าBitrate";
                 }
             }
-            else if (rb_easy2.Checked == true && tb_day.Text != "" && tb_ch2.Text != "")
+            else if (rb_easy2.Checked == true && double.TryParse(tb_day.Text, out _day) && double.TryParse(tb_ch2.Text, out _ch))
             {
-                _ch = Convert.ToDouble(tb_ch2.Text);
-                _day = Convert.ToDouble(tb_day.Text);
-
                 if (rb_realtime2.Checked == true)
                 {
                     if (cb_resolution2.Text == "1080P")
@@ -316,6 +309,10 @@ namespace TVI_HDD_Caculator
                     lb_result2.Text = "กรุณาเลือก ระดับการเคลื่อนไหว";
                 }
 
+            }
+            else if (rb_easy2.Checked == true)
+            {
+                lb_result2.Text = "กรุณากรอกข้อมูล \nจำนวนกล้อง \nจำนวนวัน";
             }
             else
             {

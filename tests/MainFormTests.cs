@@ -51,6 +51,10 @@ public class MainFormTests : IDisposable
         Get<TextBox>("tb_hdd").Text = "1000";
         Get<Button>("Cal_day").PerformClick();
         Assert.Equal("5 วัน", Get<Label>("lb_result").Text);
+
+        Get<TextBox>("tb_ch").Text = "0";
+        Get<Button>("Cal_day").PerformClick();
+        Assert.Equal("กรุณากรอกข้อมูล \nจำนวนกล้อง \nปริมาณHDD", Get<Label>("lb_result").Text);
     }
 
     [Fact]
@@ -87,18 +91,26 @@ public class MainFormTests : IDisposable
     }
 
     [Fact]
-    public void AdvancedMode_EmptyField_ShowsFillInPrompt()
+    public void AdvancedMode_EmptyUnreadableOrZeroField_ShowsFillInPrompt()
     {
         Get<RadioButton>("rb_advance").Checked = true;
         Get<TextBox>("tb_ch").Text = "4";
         Get<TextBox>("tb_hdd").Text = "1000";
-        Get<Button>("Cal_day").PerformClick();
-        Assert.Equal(FillInPrompt, Get<Label>("lb_result").Text);
+        foreach (string[] field in new[] { new[] { "tb_bitrate", "" }, new[] { "tb_bitrate", "45x0" }, new[] { "tb_ch", "0" } })
+        {
+            Get<TextBox>("tb_bitrate").Text = "4500";
+            Get<TextBox>(field[0]).Text = field[1];
+            Get<Button>("Cal_day").PerformClick();
+            Assert.Equal(FillInPrompt, Get<Label>("lb_result").Text);
+        }
 
         ShowTab(1);
         Get<RadioButton>("rb_advance2").Checked = true;
         Get<TextBox>("tb_ch2").Text = "4";
         Get<TextBox>("tb_bitrate2").Text = "4500";
+        Get<Button>("cal_hdd2").PerformClick();
+        Assert.Equal(FillInPrompt, Get<Label>("lb_result2").Text);
+        Get<TextBox>("tb_day").Text = "7 d";
         Get<Button>("cal_hdd2").PerformClick();
         Assert.Equal(FillInPrompt, Get<Label>("lb_result2").Text);
     }
