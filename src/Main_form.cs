@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace TVI_HDD_Caculator
@@ -70,7 +69,6 @@ namespace TVI_HDD_Caculator
         {
             double _brate, _ch, _hdd;
 
-            System.Drawing.Font result_font = new System.Drawing.Font("tahoma", 36);
             if (rb_advance.Checked == true) //เลือกขั้นสูง
             {
                 if (double.TryParse(tb_bitrate.Text, out _brate) && double.TryParse(tb_ch.Text, out _ch) && double.TryParse(tb_hdd.Text, out _hdd) && _brate > 0 && _ch > 0)
@@ -193,7 +191,6 @@ namespace TVI_HDD_Caculator
                     lb_result.Text = " กรุณาเลือก 'อย่างง่าย' หรือ 'ขั้นสูง'";
                 }
             }
-            result_font.Dispose();
         }
 
         /// <summary>
