@@ -18,12 +18,10 @@ namespace TVI_HDD_Caculator
         /// days.
         /// </summary>
         public double Calculate_day(double BRate, double CH, double hdd) {
-            double day;
             // Decimal units are used throughout (1 GB = 1000 * 1000 KB), not 1024-based ones. A
             // zero BRate or CH makes the divisor zero, so the result is Infinity (or NaN when hdd
             // is also zero), not an exception.
-            day = hdd / ((BRate / 8) * 86400 / (1000 * 1000) * CH);
-            return day;
+            return hdd / ((BRate / 8) * 86400 / (1000 * 1000) * CH);
         }
 
         /// <summary>
@@ -32,11 +30,9 @@ namespace TVI_HDD_Caculator
         /// </summary>
         public double Calculate_hdd(double BRate, double CH, double day)
         {
-            double hdd;
             // This must stay the same daily-usage expression as in Calculate_day, or the two tabs
             // will disagree for the same inputs.
-            hdd = day * ((BRate / 8) * 86400 / (1000 * 1000) * CH);
-            return hdd;
+            return day * ((BRate / 8) * 86400 / (1000 * 1000) * CH);
         }
 
         /// <summary>
